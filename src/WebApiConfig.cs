@@ -12,8 +12,8 @@ namespace StudentInfoAPI
 
             config.Routes.MapHttpRoute(
                 name: "DefaultApi",
-                routeTemplate: "api/{controller}/{id}",
-                defaults: new { id = RouteParameter.Optional }
+                routeTemplate: "api/{controller}/{sid}",
+                defaults: new { sid = RouteParameter.Optional }
             );
         }
     }
