@@ -13,21 +13,18 @@ namespace StudentInfoAPI.Controllers
         public int Postdata(Student s)
         {
             db.Students.Add(s);
-            int d=db.SaveChanges();
-            return d;
+            return db.SaveChanges();
         }
 
 
         public List<Student> GetAllStudents()
         {
-            List<Student> d=db.Students.ToList();
-            return d;
+            return db.Students.ToList();
         }
 
         public Student GetStudent(int sid)
         {
-            Student em = db.Students.Where(s => s.Stud_Id == sid).FirstOrDefault();
-            return em;
+            return db.Students.Where(s => s.Stud_Id == sid).FirstOrDefault();
         }
           
     }
